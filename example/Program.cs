@@ -1,0 +1,7 @@
+using System;
+using D_PDU_Demo;
+
+foreach (string code in args)
+{
+    Console.WriteLine(code + " -> " + DTCodeConverter.ECUDTCCode(code));
+}
