@@ -6,7 +6,6 @@ namespace D_PDU_Demo
     {
         public static string ECUDTCCode(string Code)
         {
-            string strECUDTC = null;
             string strFormat = Code.Substring(0, 1);
             string strBinary = Convert.ToString((Convert.ToInt64(strFormat, 16)), 2);
             string strAppend = "";
@@ -22,8 +21,7 @@ namespace D_PDU_Demo
             strBinary = strAppend + strBinary;
             strFirstBit = strBinary.Substring(0, 2);
             strSecondBit = strBinary.Substring(2, 2);
-            strECUDTC = bits01(strFirstBit) + bits23(strSecondBit) + Code.Substring(1, (Code.Length - 1));
-            return strECUDTC;
+            return bits01(strFirstBit) + bits23(strSecondBit) + Code.Substring(1, (Code.Length - 1));
         }
         public static string bits01(string firstbit)
         {
